@@ -85,9 +85,8 @@ public class WebsiteOpenerFriday : MonoBehaviour
     public GameObject inputFielf3F10;
     public GameObject textDisplayF10;
     /// <summary>
-    /// Per-slot latches for the join action. Nothing shown ever sets them back to false, so each
-    /// slot joins at most once while this component lives. Editing the time after it fired does not
-    /// re-arm it.
+    /// Per-slot latches for the join action. Update sets them back to false when the minute
+    /// changes, so a slot joins again on a later Friday or at a newly saved time.
     /// </summary>
     bool MyFunctionCalledF1 = false;
     bool MyFunctionCalledF2 = false;
@@ -101,7 +100,7 @@ public class WebsiteOpenerFriday : MonoBehaviour
     bool MyFunctionCalledF10 = false;
     /// <summary>
     /// Per-slot latches for the leave action, kept apart from the join latches so each slot can
-    /// join and leave once. Like the join latches, they are never reset in this class.
+    /// join and leave once. Like the join latches, they are reset when the minute changes.
     /// </summary>
     bool f1 = false;
     bool f2 = false;
@@ -113,6 +112,10 @@ public class WebsiteOpenerFriday : MonoBehaviour
     bool f8 = false;
     bool f9 = false;
     bool f10 = false;
+    /// <summary>
+    /// The minute whose latches Update holds; a new minute resets them all.
+    /// </summary>
+    string lastTime;
    
 
     /// <summary>
@@ -178,12 +181,17 @@ public class WebsiteOpenerFriday : MonoBehaviour
         TimeLF10 = PlayerPrefs.GetString("TIMELF10");
         // Join and leave times must be typed exactly in this shape, 24-hour with two digits each,
         // such as "09/05" or "21/30", or they never match. In .NET the "/" in a custom format is
-        // the current culture's date separator, so on some systems the string uses another
-        // character and saved times typed with "/" will not match.
-        string realTime = DateTime.Now.ToString("HH/mm");
+        // the culture's date separator, so the invariant culture keeps it a "/" on every system.
+        string realTime = DateTime.Now.ToString("HH/mm", System.Globalization.CultureInfo.InvariantCulture);
         // The weekday is read separately from the time string. Every slot only acts when the local
         // day is Friday.
         DayOfWeek day = DateTime.Today.DayOfWeek;
+        if (realTime != lastTime)
+        {
+            lastTime = realTime;
+            MyFunctionCalledF1 = MyFunctionCalledF2 = MyFunctionCalledF3 = MyFunctionCalledF4 = MyFunctionCalledF5 = MyFunctionCalledF6 = MyFunctionCalledF7 = MyFunctionCalledF8 = MyFunctionCalledF9 = MyFunctionCalledF10 = false;
+            f1 = f2 = f3 = f4 = f5 = f6 = f7 = f8 = f9 = f10 = false;
+        }
         //F1
         if (!MyFunctionCalledF1 && realTime == TimeJF1 && day == DayOfWeek.Friday)
         {
@@ -204,8 +212,8 @@ public class WebsiteOpenerFriday : MonoBehaviour
         if (!f1 && realTime == TimeLF1 && day == DayOfWeek.Friday)
         {
             f1 = true;
-            // Called at most once per slot through the f1 latch. With several slots ending in the
-            // same minute, it is called once for each of them.
+            // Called at most once per slot and minute through the f1 latch. With several slots
+            // ending in the same minute, it is called once for each of them.
             otherScript.altq();
         }
         //F2

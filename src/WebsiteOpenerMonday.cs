@@ -112,8 +112,8 @@ public class WebsiteOpenerMonday : MonoBehaviour
     public GameObject inputField3M10;
     public GameObject textDisplayM10;
     /// <summary>
-    /// One join flag per slot. It is set when that slot's link has been opened, and it is never
-    /// reset in this class.
+    /// One join flag per slot. It is set when that slot's link has been opened, and Update clears
+    /// it when the minute changes.
     /// </summary>
     private bool MyFunctionCalledM1 = false;
     private bool MyFunctionCalledM2 = false;
@@ -139,6 +139,10 @@ public class WebsiteOpenerMonday : MonoBehaviour
     private bool b8 = false;
     private bool b9 = false;
     private bool b10 = false;
+    /// <summary>
+    /// The minute whose flags Update holds; a new minute clears them all.
+    /// </summary>
+    private string lastTime;
     void Update()
     {
         classnameM1 = classnameM1.Replace("M1", "M1");
@@ -202,13 +206,19 @@ public class WebsiteOpenerMonday : MonoBehaviour
         // Times are compared as text in "HH/mm" form, 24-hour, so a saved start or end time only
         // fires if it was typed exactly like "09/30". Inputs such as "9:30" or "09.30" never
         // match, and no error is shown.
-        string time = DateTime.Now.ToString("HH/mm");
+        string time = DateTime.Now.ToString("HH/mm", System.Globalization.CultureInfo.InvariantCulture);
         // The day is read from local time on every frame. A lesson only fires on a Monday, even
         // though the time matches on other days.
         DayOfWeek today = DateTime.Today.DayOfWeek;
         // Update runs every frame, so this test stays true for the whole matching minute. The flag
-        // set first inside the block is what limits the join to one call. The flags are never
-        // cleared here, so each slot joins at most once while this component lives.
+        // set first inside the block is what limits the join to one call. The flags are cleared
+        // when the minute changes, so a slot joins again on a later Monday or at a newly saved time.
+        if (time != lastTime)
+        {
+            lastTime = time;
+            MyFunctionCalledM1 = MyFunctionCalledM2 = MyFunctionCalledM3 = MyFunctionCalledM4 = MyFunctionCalledM5 = MyFunctionCalledM6 = MyFunctionCalledM7 = MyFunctionCalledM8 = MyFunctionCalledM9 = MyFunctionCalledM10 = false;
+            b1 = b2 = b3 = b4 = b5 = b6 = b7 = b8 = b9 = b10 = false;
+        }
         if (!MyFunctionCalledM1 && time == TimeJM1 && today == DayOfWeek.Monday)
         {
             MyFunctionCalledM1 = true;

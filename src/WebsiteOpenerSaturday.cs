@@ -119,9 +119,9 @@ public class WebsiteOpenerSaturday : MonoBehaviour
     public GameObject inputFielg3Z10;
     public GameObject textDisplayZ10;
     /// <summary>
-    /// The open flags and the close flags g1–g10 are only ever set to true and never cleared. Each
-    /// zone's link opens at most once and its close call runs at most once for the life of this
-    /// component, even across several Saturdays, until the scene or app reloads.
+    /// The open flags and the close flags g1–g10 are set to true when their zone fires and cleared
+    /// when the minute changes. Each zone's link opens once and its close call runs once at its
+    /// minute, again on a later Saturday or at a newly saved time.
     /// </summary>
     private bool MyFunctionCalledZ1 = false;
     private bool MyFunctionCalledZ2 = false;
@@ -212,11 +212,18 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         // only matches if it was typed exactly the same way. For example, "09/05" matches at five
         // past nine, but "9/05", "09:05" or "09/05 " never match. This uses the device's local
         // clock and a 24-hour clock, so half past two in the afternoon must be entered as "14/30".
-        string currentTime1 = System.DateTime.Now.ToString("HH/mm");
+        // The invariant culture keeps the "/", which other cultures replace by their date separator.
+        string currentTime1 = System.DateTime.Now.ToString("HH/mm", System.Globalization.CultureInfo.InvariantCulture);
         // The day comes from DateTime.Today while the time comes from a separate DateTime.Now
         // call. At midnight the two readings can fall on different sides of the day change for one
         // frame, but a start or end time of "00/00" is the only one affected.
         DayOfWeek currentDay = System.DateTime.Today.DayOfWeek;
+        if (currentTime1 != lastTime)
+        {
+            lastTime = currentTime1;
+            MyFunctionCalledZ1 = MyFunctionCalledZ2 = MyFunctionCalledZ3 = MyFunctionCalledZ4 = MyFunctionCalledZ5 = MyFunctionCalledZ6 = MyFunctionCalledZ7 = MyFunctionCalledZ8 = MyFunctionCalledZ9 = MyFunctionCalledZ10 = false;
+            g1 = g2 = g3 = g4 = g5 = g6 = g7 = g8 = g9 = g10 = false;
+        }
 
         //When it needs to open zone 1.
         if (!MyFunctionCalledZ1 && currentTime1 == TimeJZ1 && currentDay == DayOfWeek.Saturday)
@@ -396,6 +403,10 @@ public class WebsiteOpenerSaturday : MonoBehaviour
     private bool g8 = false;
     private bool g9 = false;
     private bool g10 = false;
+    /// <summary>
+    /// The minute whose flags Update holds; a new minute clears them all.
+    /// </summary>
+    private string lastTime;
     /// <summary>
     /// This is meant to be called from a UI event for zone 1. It reads the four inputs, shows the
     /// summary, and persists all five keys. Update then picks up the new values on the next frame.

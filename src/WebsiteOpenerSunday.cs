@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Handles ten fixed class slots (S1 to S10) for Sunday only. Each slot keeps a name, a link, a
-/// join time and a leave time, and its own pair of once-only flags. At the join time it opens the
+/// join time and a leave time, and its own pair of once-a-minute flags. At the join time it opens the
 /// link; at the leave time it hands over to otherScript.
 /// </summary>
 public class WebsiteOpenerSunday : MonoBehaviour
@@ -160,8 +160,8 @@ public class WebsiteOpenerSunday : MonoBehaviour
     /// <summary>
     /// Join flags, one per slot. A slot's join fires when the formatted time equals its saved
     /// string, and that match lasts the whole minute. These flags stop the link from opening on
-    /// every frame of that minute. Nothing in this class clears them, so each slot joins at most
-    /// once while this component lives.
+    /// every frame of that minute. Update clears them when the minute changes, so a slot joins
+    /// again on a later Sunday or at a newly saved time.
     /// </summary>
     private bool MyFunctionCalledS1 = false;
     private bool MyFunctionCalledS2 = false;
@@ -175,8 +175,8 @@ public class WebsiteOpenerSunday : MonoBehaviour
     private bool MyFunctionCalledS10 = false;
 
     /// <summary>
-    /// Leave flags. They follow the same once-only rule as the join flags and are kept separate, so
-    /// a slot's join and leave each fire once.
+    /// Leave flags. They follow the same once-a-minute rule as the join flags and are kept separate,
+    /// so a slot's join and leave each fire once.
     /// </summary>
     private bool LeaveCalledS1 = false;
     private bool LeaveCalledS2 = false;
@@ -188,6 +188,11 @@ public class WebsiteOpenerSunday : MonoBehaviour
     private bool LeaveCalledS8 = false;
     private bool LeaveCalledS9 = false;
     private bool LeaveCalledS10 = false;
+
+    /// <summary>
+    /// The minute whose flags Update holds; a new minute clears them all.
+    /// </summary>
+    private string lastTime;
 
     /// <summary>
     /// Runs every frame. It reloads all slots from PlayerPrefs and then checks each one's join and
@@ -259,17 +264,23 @@ public class WebsiteOpenerSunday : MonoBehaviour
         TimeLS10 = PlayerPrefs.GetString("TIMELS10");
 
 
-        // In a .NET custom format string, '/' is replaced by the current culture's date separator.
-        // So 09:30 gives "09/30" under a culture that uses '/', and "09.30" under one that uses
-        // '.'. Times must be saved in exactly that form, with two-digit 24-hour parts, to ever
-        // match. The match is exact string equality with no parsing or tolerance. If the app is
-        // not running during that minute, the slot never fires.
-        String td = DateTime.Now.ToString("HH/mm");
+        // In a .NET custom format string, '/' is replaced by the culture's date separator, so the
+        // invariant culture is used and 09:30 gives "09/30" on every system. Times must be saved in
+        // exactly that form, with two-digit 24-hour parts, to ever match. The match is exact string
+        // equality with no parsing or tolerance. If the app is not running during that minute, the
+        // slot never fires.
+        String td = DateTime.Now.ToString("HH/mm", System.Globalization.CultureInfo.InvariantCulture);
         // DateTime.Today and DateTime.Now both use the local clock. Day and time are read
         // separately, so a check at the stroke of midnight could pair values from two different
         // days.
         DayOfWeek currentDay = DateTime.Today.DayOfWeek;
         DayOfWeek sunday = DayOfWeek.Sunday;
+        if (td != lastTime)
+        {
+            lastTime = td;
+            MyFunctionCalledS1 = MyFunctionCalledS2 = MyFunctionCalledS3 = MyFunctionCalledS4 = MyFunctionCalledS5 = MyFunctionCalledS6 = MyFunctionCalledS7 = MyFunctionCalledS8 = MyFunctionCalledS9 = MyFunctionCalledS10 = false;
+            LeaveCalledS1 = LeaveCalledS2 = LeaveCalledS3 = LeaveCalledS4 = LeaveCalledS5 = LeaveCalledS6 = LeaveCalledS7 = LeaveCalledS8 = LeaveCalledS9 = LeaveCalledS10 = false;
+        }
 
         // All three conditions must hold together: the slot has not joined yet, the minute
         // matches, and today is Sunday. The slots are checked in order 1 to 10, so slots that
@@ -445,8 +456,8 @@ public class WebsiteOpenerSunday : MonoBehaviour
         textDisplayS1.GetComponent<Text>().text = summaryS1;
 
         // PlayerPrefs.SetString writes each key separately and overwrites any earlier value.
-        // Saving again replaces the slot. It does not reset the join or leave flags, so a slot
-        // that already fired does not fire again for a new time while this component lives.
+        // Saving again replaces the slot. The flags are cleared when the minute changes, so a slot
+        // that already fired fires again at a new time.
         PlayerPrefs.SetString("CLASSNAMES1", classnameS1);
         PlayerPrefs.SetString("THELINKS1", theLinkS1);
         PlayerPrefs.SetString("TIMEJS1", TimeJS1);

@@ -10,8 +10,8 @@ public class WebsiteOpenerThursday : MonoBehaviour
     public Leaver otherScript;
 
     /// <summary>
-    /// Each flag is set once its slot's link has opened and is never cleared, so a slot opens at
-    /// most once per run of the app, even across several Thursdays, unless the app is restarted.
+    /// Each flag is set once its slot's link has opened and is cleared when the minute changes, so
+    /// a slot opens once at its minute, again on a later Thursday or at a newly saved time.
     /// </summary>
     bool MyFunctionCalledTT1 = false;
     bool MyFunctionCalledTT2 = false;
@@ -49,8 +49,8 @@ public class WebsiteOpenerThursday : MonoBehaviour
     public GameObject textDisplayTT1;
 
     /// <summary>
-    /// Set once the leave call has been made for slot 1; like the join flags it is never reset
-    /// during a run.
+    /// Set once the leave call has been made for slot 1; like the join flags it is cleared when the
+    /// minute changes.
     /// </summary>
     bool e1 = false;
 
@@ -197,6 +197,10 @@ public class WebsiteOpenerThursday : MonoBehaviour
     
     bool e10 = false;
 
+    /// <summary>
+    /// The minute whose flags Update holds; a new minute clears them all.
+    /// </summary>
+    string lastTime;
 
     /// <summary>
     /// Runs every frame: reloads all ten slots from PlayerPrefs, refreshes their summary text, then
@@ -267,21 +271,27 @@ public class WebsiteOpenerThursday : MonoBehaviour
         TimeJTT10 = PlayerPrefs.GetString("TIMEJTT10");
         TimeLTT10 = PlayerPrefs.GetString("TIMELTT10");
 
-        // The clock is formatted as "HH/mm", e.g. 14:05 becomes "14/05" (the '/' is the culture's
-        // date separator, so it may differ by locale). A saved join or leave time fires only if
+        // The clock is formatted as "HH/mm", e.g. 14:05 becomes "14/05" (the invariant culture
+        // keeps the '/' on every locale). A saved join or leave time fires only if
         // the user typed it in exactly this form, with two-digit hours in 24-hour style; "2/05" or
         // "14:05" never matches.
-        string datetimejoin = System.DateTime.Now.ToString("HH/mm");
+        string datetimejoin = System.DateTime.Now.ToString("HH/mm", System.Globalization.CultureInfo.InvariantCulture);
         // DateTime.Today uses local time, so Thursday is the device's local Thursday.
         DayOfWeek day = DateTime.Today.DayOfWeek;
+        if (datetimejoin != lastTime)
+        {
+            lastTime = datetimejoin;
+            MyFunctionCalledTT1 = MyFunctionCalledTT2 = MyFunctionCalledTT3 = MyFunctionCalledTT4 = MyFunctionCalledTT5 = MyFunctionCalledTT6 = MyFunctionCalledTT7 = MyFunctionCalledTT8 = MyFunctionCalledTT9 = MyFunctionCalledTT10 = false;
+            e1 = e2 = e3 = e4 = e5 = e6 = e7 = e8 = e9 = e10 = false;
+        }
 
         //Thu1
         if (!MyFunctionCalledTT1 && datetimejoin == TimeJTT1 &&  day == DayOfWeek.Thursday)
         {
             //Call your function
             MyFunctionCalledTT1 = true;
-            // The flag is set before opening the link, so the link opens once per run, not on
-            // every frame of the matching minute.
+            // The flag is set before opening the link, so the link opens once, not on every frame
+            // of the matching minute.
             Debug.Log("It Worked!");
             // The link is passed to the browser as typed; nothing checks that it is a valid URL or
             // non-empty before it is opened.

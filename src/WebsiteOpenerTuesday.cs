@@ -42,11 +42,11 @@ public class WebsiteOpenerTuesday : MonoBehaviour
     /// </summary>
     public GameObject textDisplayT1;
     /// <summary>
-    /// Marks the join as done. It never resets in this class.
+    /// Marks the join as done. Update clears it when the minute changes.
     /// </summary>
     private bool MyFunctionCalledT1 = false;
     /// <summary>
-    /// Marks the leave as done. It never resets in this class.
+    /// Marks the leave as done. Update clears it when the minute changes.
     /// </summary>
     private bool c1 = false;
 
@@ -166,6 +166,10 @@ public class WebsiteOpenerTuesday : MonoBehaviour
     public GameObject textDisplayT10;
     private bool MyFunctionCalledT10 = false;
     private bool c10 = false;
+    /// <summary>
+    /// The minute whose flags Update holds; a new minute clears them all.
+    /// </summary>
+    private string lastTime;
 
     void Update()
     {
@@ -236,13 +240,20 @@ public class WebsiteOpenerTuesday : MonoBehaviour
         TimeJT10 = PlayerPrefs.GetString("TIMEJT10");
         TimeLT10 = PlayerPrefs.GetString("TIMELT10");
 
-        // In a .NET custom format, "/" is the culture's date separator, not a literal slash. Under
-        // a culture whose separator is "." this produces "09.30", so stored times must use the
-        // same separator as the running culture.
-        string timeNow = DateTime.Now.ToString("HH/mm");
+        // In a .NET custom format, "/" is the culture's date separator, not a literal slash, so the
+        // invariant culture is used: stored times use "/" whatever the running culture.
+        string timeNow = DateTime.Now.ToString("HH/mm", System.Globalization.CultureInfo.InvariantCulture);
         // This uses the local clock. A slot fires only while both the local day is Tuesday and the
         // local minute matches.
         DayOfWeek weekDay = System.DateTime.Today.DayOfWeek;
+        // A new minute clears the flags, so a slot fires again on a later Tuesday or at a newly
+        // saved time.
+        if (timeNow != lastTime)
+        {
+            lastTime = timeNow;
+            MyFunctionCalledT1 = MyFunctionCalledT2 = MyFunctionCalledT3 = MyFunctionCalledT4 = MyFunctionCalledT5 = MyFunctionCalledT6 = MyFunctionCalledT7 = MyFunctionCalledT8 = MyFunctionCalledT9 = MyFunctionCalledT10 = false;
+            c1 = c2 = c3 = c4 = c5 = c6 = c7 = c8 = c9 = c10 = false;
+        }
 
         // The join time must exactly match the current time string. With an invariant-style
         // culture a 9:30 start must be stored as "09/30". "9/30", "09:30" or any trailing space

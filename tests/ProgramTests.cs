@@ -8,7 +8,7 @@ using Xunit;
 
 /// <summary>
 /// Runs the built program as its users do: in a folder of its own, under faketime at a chosen day
-/// and minute, with a culture whose date separator is "/", typing lines and reading what it prints.
+/// and minute, with a culture whose date separator is ".", typing lines and reading what it prints.
 /// </summary>
 public class ProgramTests
 {
@@ -49,7 +49,7 @@ public class ProgramTests
         {
             start.ArgumentList.Add(argument);
         }
-        start.Environment["LC_ALL"] = "C";
+        start.Environment["LC_ALL"] = "de_DE.UTF-8";
         var printed = new List<(DateTime at, string text)>();
         using var process = Process.Start(start);
         process.OutputDataReceived += (_, e) => { lock (printed) if (e.Data != null) printed.Add((DateTime.UtcNow, e.Data)); };
