@@ -269,15 +269,14 @@ public class WebsiteOpenerSunday : MonoBehaviour
         // exactly that form, with two-digit 24-hour parts, to ever match. The match is exact string
         // equality with no parsing or tolerance. If the app is not running during that minute, the
         // slot never fires.
-        String td = DateTime.Now.ToString("HH/mm", System.Globalization.CultureInfo.InvariantCulture);
+        String currentTime = DateTime.Now.ToString("HH/mm", System.Globalization.CultureInfo.InvariantCulture);
         // DateTime.Today and DateTime.Now both use the local clock. Day and time are read
         // separately, so a check at the stroke of midnight could pair values from two different
         // days.
         DayOfWeek currentDay = DateTime.Today.DayOfWeek;
-        DayOfWeek sunday = DayOfWeek.Sunday;
-        if (td != lastTime)
+        if (currentTime != lastTime)
         {
-            lastTime = td;
+            lastTime = currentTime;
             MyFunctionCalledS1 = MyFunctionCalledS2 = MyFunctionCalledS3 = MyFunctionCalledS4 = MyFunctionCalledS5 = MyFunctionCalledS6 = MyFunctionCalledS7 = MyFunctionCalledS8 = MyFunctionCalledS9 = MyFunctionCalledS10 = false;
             LeaveCalledS1 = LeaveCalledS2 = LeaveCalledS3 = LeaveCalledS4 = LeaveCalledS5 = LeaveCalledS6 = LeaveCalledS7 = LeaveCalledS8 = LeaveCalledS9 = LeaveCalledS10 = false;
         }
@@ -285,7 +284,7 @@ public class WebsiteOpenerSunday : MonoBehaviour
         // All three conditions must hold together: the slot has not joined yet, the minute
         // matches, and today is Sunday. The slots are checked in order 1 to 10, so slots that
         // share a join minute all open in the same frame.
-        if (!MyFunctionCalledS1 && td == TimeJS1 && sunday == currentDay)
+        if (!MyFunctionCalledS1 && currentTime == TimeJS1 && currentDay == DayOfWeek.Sunday)
         {
             // The flag is set before the link is opened. If OpenURL or wait() throws, this slot
             // still does not retry on later frames.
@@ -300,7 +299,7 @@ public class WebsiteOpenerSunday : MonoBehaviour
         // The leave check does not depend on the join having fired. A slot whose join minute was
         // missed still calls altq() at its leave minute. If join and leave are saved as the same
         // string, both fire in the same frame, join first.
-        if (!LeaveCalledS1 && td == TimeLS1 && sunday == currentDay)
+        if (!LeaveCalledS1 && currentTime == TimeLS1 && currentDay == DayOfWeek.Sunday)
         {
             LeaveCalledS1 = true;
             // altq() runs once for each slot that reaches its leave time. Several slots ending in
@@ -308,7 +307,7 @@ public class WebsiteOpenerSunday : MonoBehaviour
             otherScript.altq();
         }
 
-        if (!MyFunctionCalledS2 && td == TimeJS2 && sunday == currentDay)
+        if (!MyFunctionCalledS2 && currentTime == TimeJS2 && currentDay == DayOfWeek.Sunday)
         {
             MyFunctionCalledS2 = true;
             Debug.Log("It Worked!");
@@ -316,13 +315,13 @@ public class WebsiteOpenerSunday : MonoBehaviour
             otherScript.wait();
         }
 
-        if (!LeaveCalledS2 && td == TimeLS2 && sunday == currentDay)
+        if (!LeaveCalledS2 && currentTime == TimeLS2 && currentDay == DayOfWeek.Sunday)
         {
             LeaveCalledS2 = true;
             otherScript.altq();
         }
 
-        if (!MyFunctionCalledS3 && td == TimeJS3 && sunday == currentDay)
+        if (!MyFunctionCalledS3 && currentTime == TimeJS3 && currentDay == DayOfWeek.Sunday)
         {
             MyFunctionCalledS3 = true;
             Debug.Log("It Worked!");
@@ -330,13 +329,13 @@ public class WebsiteOpenerSunday : MonoBehaviour
             otherScript.wait();
         }
 
-        if (!LeaveCalledS3 && td == TimeLS3 && sunday == currentDay)
+        if (!LeaveCalledS3 && currentTime == TimeLS3 && currentDay == DayOfWeek.Sunday)
         {
             LeaveCalledS3 = true;
             otherScript.altq();
         }
 
-        if (!MyFunctionCalledS4 && td == TimeJS4 && sunday == currentDay)
+        if (!MyFunctionCalledS4 && currentTime == TimeJS4 && currentDay == DayOfWeek.Sunday)
         {
             MyFunctionCalledS4 = true;
             Debug.Log("It Worked!");
@@ -344,13 +343,13 @@ public class WebsiteOpenerSunday : MonoBehaviour
             otherScript.wait();
         }
 
-        if (!LeaveCalledS4 && td == TimeLS4 && sunday == currentDay)
+        if (!LeaveCalledS4 && currentTime == TimeLS4 && currentDay == DayOfWeek.Sunday)
         {
             LeaveCalledS4 = true;
             otherScript.altq();
         }
 
-        if (!MyFunctionCalledS5 && td == TimeJS5 && sunday == currentDay)
+        if (!MyFunctionCalledS5 && currentTime == TimeJS5 && currentDay == DayOfWeek.Sunday)
         {
             MyFunctionCalledS5 = true;
             Debug.Log("It Worked!");
@@ -358,13 +357,13 @@ public class WebsiteOpenerSunday : MonoBehaviour
             otherScript.wait();
         }
 
-        if (!LeaveCalledS5 && td == TimeLS5 && sunday == currentDay)
+        if (!LeaveCalledS5 && currentTime == TimeLS5 && currentDay == DayOfWeek.Sunday)
         {
             LeaveCalledS5 = true;
             otherScript.altq();
         }
 
-        if (!MyFunctionCalledS6 && td == TimeJS6 && sunday == currentDay)
+        if (!MyFunctionCalledS6 && currentTime == TimeJS6 && currentDay == DayOfWeek.Sunday)
         {
             MyFunctionCalledS6 = true;
             Debug.Log("It Worked!");
@@ -372,13 +371,13 @@ public class WebsiteOpenerSunday : MonoBehaviour
             otherScript.wait();
         }
 
-        if (!LeaveCalledS6 && td == TimeLS6 && sunday == currentDay)
+        if (!LeaveCalledS6 && currentTime == TimeLS6 && currentDay == DayOfWeek.Sunday)
         {
             LeaveCalledS6 = true;
             otherScript.altq();
         }
 
-        if (!MyFunctionCalledS7 && td == TimeJS7 && sunday == currentDay)
+        if (!MyFunctionCalledS7 && currentTime == TimeJS7 && currentDay == DayOfWeek.Sunday)
         {
             MyFunctionCalledS7 = true;
             Debug.Log("It Worked!");
@@ -386,13 +385,13 @@ public class WebsiteOpenerSunday : MonoBehaviour
             otherScript.wait();
         }
 
-        if (!LeaveCalledS7 && td == TimeLS7 && sunday == currentDay)
+        if (!LeaveCalledS7 && currentTime == TimeLS7 && currentDay == DayOfWeek.Sunday)
         {
             LeaveCalledS7 = true;
             otherScript.altq();
         }
 
-        if (!MyFunctionCalledS8 && td == TimeJS8 && sunday == currentDay)
+        if (!MyFunctionCalledS8 && currentTime == TimeJS8 && currentDay == DayOfWeek.Sunday)
         {
             MyFunctionCalledS8 = true;
             Debug.Log("It Worked!");
@@ -400,13 +399,13 @@ public class WebsiteOpenerSunday : MonoBehaviour
             otherScript.wait();
         }
 
-        if (!LeaveCalledS8 && td == TimeLS8 && sunday == currentDay)
+        if (!LeaveCalledS8 && currentTime == TimeLS8 && currentDay == DayOfWeek.Sunday)
         {
             LeaveCalledS8 = true;
             otherScript.altq();
         }
 
-        if (!MyFunctionCalledS9 && td == TimeJS9 && sunday == currentDay)
+        if (!MyFunctionCalledS9 && currentTime == TimeJS9 && currentDay == DayOfWeek.Sunday)
         {
             MyFunctionCalledS9 = true;
             Debug.Log("It Worked!");
@@ -414,13 +413,13 @@ public class WebsiteOpenerSunday : MonoBehaviour
             otherScript.wait();
         }
 
-        if (!LeaveCalledS9 && td == TimeLS9 && sunday == currentDay)
+        if (!LeaveCalledS9 && currentTime == TimeLS9 && currentDay == DayOfWeek.Sunday)
         {
             LeaveCalledS9 = true;
             otherScript.altq();
         }
 
-        if (!MyFunctionCalledS10 && td == TimeJS10 && sunday == currentDay)
+        if (!MyFunctionCalledS10 && currentTime == TimeJS10 && currentDay == DayOfWeek.Sunday)
         {
             MyFunctionCalledS10 = true;
             Debug.Log("It Worked!");
@@ -428,7 +427,7 @@ public class WebsiteOpenerSunday : MonoBehaviour
             otherScript.wait();
         }
 
-        if (!LeaveCalledS10 && td == TimeLS10 && sunday == currentDay)
+        if (!LeaveCalledS10 && currentTime == TimeLS10 && currentDay == DayOfWeek.Sunday)
         {
             LeaveCalledS10 = true;
             otherScript.altq();
