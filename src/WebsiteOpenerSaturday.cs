@@ -213,20 +213,20 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         // past nine, but "9/05", "09:05" or "09/05 " never match. This uses the device's local
         // clock and a 24-hour clock, so half past two in the afternoon must be entered as "14/30".
         // The invariant culture keeps the "/", which other cultures replace by their date separator.
-        string currentTime1 = System.DateTime.Now.ToString("HH/mm", System.Globalization.CultureInfo.InvariantCulture);
+        string currentTime = System.DateTime.Now.ToString("HH/mm", System.Globalization.CultureInfo.InvariantCulture);
         // The day comes from DateTime.Today while the time comes from a separate DateTime.Now
         // call. At midnight the two readings can fall on different sides of the day change for one
         // frame, but a start or end time of "00/00" is the only one affected.
         DayOfWeek currentDay = System.DateTime.Today.DayOfWeek;
-        if (currentTime1 != lastTime)
+        if (currentTime != lastTime)
         {
-            lastTime = currentTime1;
+            lastTime = currentTime;
             MyFunctionCalledZ1 = MyFunctionCalledZ2 = MyFunctionCalledZ3 = MyFunctionCalledZ4 = MyFunctionCalledZ5 = MyFunctionCalledZ6 = MyFunctionCalledZ7 = MyFunctionCalledZ8 = MyFunctionCalledZ9 = MyFunctionCalledZ10 = false;
             g1 = g2 = g3 = g4 = g5 = g6 = g7 = g8 = g9 = g10 = false;
         }
 
         //When it needs to open zone 1.
-        if (!MyFunctionCalledZ1 && currentTime1 == TimeJZ1 && currentDay == DayOfWeek.Saturday)
+        if (!MyFunctionCalledZ1 && currentTime == TimeJZ1 && currentDay == DayOfWeek.Saturday)
         {
             MyFunctionCalledZ1 = true; //This happens so it only opens once.
             Debug.Log("It Worked!"); //Debugs to make sure it actually worked.
@@ -237,7 +237,7 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 1.
-        if (!g1 && currentTime1 == TimeLZ1 && currentDay == DayOfWeek.Saturday)
+        if (!g1 && currentTime == TimeLZ1 && currentDay == DayOfWeek.Saturday)
         {
             g1 = true; //This happens so it only ends once.
             // Every zone calls the same otherScript.altq() with no zone argument. Which session it
@@ -246,7 +246,7 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to open zone 2.
-        if (!MyFunctionCalledZ2 && currentTime1 == TimeJZ2 && currentDay == DayOfWeek.Saturday)
+        if (!MyFunctionCalledZ2 && currentTime == TimeJZ2 && currentDay == DayOfWeek.Saturday)
         {
             MyFunctionCalledZ2 = true; //This happens so it only opens once.
             Debug.Log("It Worked!"); //Debugs to make sure it actually worked.
@@ -255,14 +255,14 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 2.
-        if (!g2 && currentTime1 == TimeLZ2 && currentDay == DayOfWeek.Saturday)
+        if (!g2 && currentTime == TimeLZ2 && currentDay == DayOfWeek.Saturday)
         {
             g2 = true; //This happens so it only ends once.
             otherScript.altq(); //Ends application 2.
         }
 
         //When it needs to open zone 3.
-        if (!MyFunctionCalledZ3 && currentTime1 == TimeJZ3 && currentDay == DayOfWeek.Saturday)
+        if (!MyFunctionCalledZ3 && currentTime == TimeJZ3 && currentDay == DayOfWeek.Saturday)
         {
             MyFunctionCalledZ3 = true;
             Debug.Log("It Worked!");
@@ -271,14 +271,14 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 3.
-        if (!g3 && currentTime1 == TimeLZ3 && currentDay == DayOfWeek.Saturday)
+        if (!g3 && currentTime == TimeLZ3 && currentDay == DayOfWeek.Saturday)
         {
             g3 = true;
             otherScript.altq();
         }
 
         //When it needs to open zone 4.
-        if (!MyFunctionCalledZ4 && currentTime1 == TimeJZ4 && currentDay == DayOfWeek.Saturday)
+        if (!MyFunctionCalledZ4 && currentTime == TimeJZ4 && currentDay == DayOfWeek.Saturday)
         {
             MyFunctionCalledZ4 = true;
             Debug.Log("It Worked!");
@@ -287,14 +287,14 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 4.
-        if (!g4 && currentTime1 == TimeLZ4 && currentDay == DayOfWeek.Saturday)
+        if (!g4 && currentTime == TimeLZ4 && currentDay == DayOfWeek.Saturday)
         {
             g4 = true;
             otherScript.altq();
         }
 
         //When it needs to open zone 5.
-        if (!MyFunctionCalledZ5 && currentTime1 == TimeJZ5 && currentDay == DayOfWeek.Saturday)
+        if (!MyFunctionCalledZ5 && currentTime == TimeJZ5 && currentDay == DayOfWeek.Saturday)
         {
             MyFunctionCalledZ5 = true;
             Debug.Log("It Worked!");
@@ -303,14 +303,14 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 5.
-        if (!g5 && currentTime1 == TimeLZ5 && currentDay == DayOfWeek.Saturday)
+        if (!g5 && currentTime == TimeLZ5 && currentDay == DayOfWeek.Saturday)
         {
             g5 = true;
             otherScript.altq();
         }
 
         //When it needs to open zone 6.
-        if (!MyFunctionCalledZ6 && currentTime1 == TimeJZ6 && currentDay == DayOfWeek.Saturday)
+        if (!MyFunctionCalledZ6 && currentTime == TimeJZ6 && currentDay == DayOfWeek.Saturday)
         {
             MyFunctionCalledZ6 = true;
             Debug.Log("It Worked!");
@@ -319,14 +319,14 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 6.
-        if (!g6 && currentTime1 == TimeLZ6 && currentDay == DayOfWeek.Saturday)
+        if (!g6 && currentTime == TimeLZ6 && currentDay == DayOfWeek.Saturday)
         {
             g6 = true;
             otherScript.altq();
         }
 
         //When it needs to open zone 7.
-        if (!MyFunctionCalledZ7 && currentTime1 == TimeJZ7 && currentDay == DayOfWeek.Saturday)
+        if (!MyFunctionCalledZ7 && currentTime == TimeJZ7 && currentDay == DayOfWeek.Saturday)
         {
             MyFunctionCalledZ7 = true;
             Debug.Log("It Worked!");
@@ -335,14 +335,14 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 7.
-        if (!g7 && currentTime1 == TimeLZ7 && currentDay == DayOfWeek.Saturday)
+        if (!g7 && currentTime == TimeLZ7 && currentDay == DayOfWeek.Saturday)
         {
             g7 = true;
             otherScript.altq();
         }
 
         //When it needs to open zone 8.
-        if (!MyFunctionCalledZ8 && currentTime1 == TimeJZ8 && currentDay == DayOfWeek.Saturday)
+        if (!MyFunctionCalledZ8 && currentTime == TimeJZ8 && currentDay == DayOfWeek.Saturday)
         {
             MyFunctionCalledZ8 = true;
             Debug.Log("It Worked!");
@@ -351,14 +351,14 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 8.
-        if (!g8 && currentTime1 == TimeLZ8 && currentDay == DayOfWeek.Saturday)
+        if (!g8 && currentTime == TimeLZ8 && currentDay == DayOfWeek.Saturday)
         {
             g8 = true;
             otherScript.altq();
         }
 
         //When it needs to open zone 9.
-        if (!MyFunctionCalledZ9 && currentTime1 == TimeJZ9 && currentDay == DayOfWeek.Saturday)
+        if (!MyFunctionCalledZ9 && currentTime == TimeJZ9 && currentDay == DayOfWeek.Saturday)
         {
             MyFunctionCalledZ9 = true;
             Debug.Log("It Worked!");
@@ -367,14 +367,14 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 9.
-        if (!g9 && currentTime1 == TimeLZ9 && currentDay == DayOfWeek.Saturday)
+        if (!g9 && currentTime == TimeLZ9 && currentDay == DayOfWeek.Saturday)
         {
             g9 = true;
             otherScript.altq();
         }
 
         //When it needs to open zone 10.
-        if (!MyFunctionCalledZ10 && currentTime1 == TimeJZ10 && currentDay == DayOfWeek.Saturday)
+        if (!MyFunctionCalledZ10 && currentTime == TimeJZ10 && currentDay == DayOfWeek.Saturday)
         {
             MyFunctionCalledZ10 = true;
             Debug.Log("It Worked!");
@@ -383,7 +383,7 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 10.
-        if (!g10 && currentTime1 == TimeLZ10 && currentDay == DayOfWeek.Saturday)
+        if (!g10 && currentTime == TimeLZ10 && currentDay == DayOfWeek.Saturday)
         {
             g10 = true;
             otherScript.altq();

@@ -275,18 +275,18 @@ public class WebsiteOpenerThursday : MonoBehaviour
         // keeps the '/' on every locale). A saved join or leave time fires only if
         // the user typed it in exactly this form, with two-digit hours in 24-hour style; "2/05" or
         // "14:05" never matches.
-        string datetimejoin = System.DateTime.Now.ToString("HH/mm", System.Globalization.CultureInfo.InvariantCulture);
+        string time = System.DateTime.Now.ToString("HH/mm", System.Globalization.CultureInfo.InvariantCulture);
         // DateTime.Today uses local time, so Thursday is the device's local Thursday.
         DayOfWeek day = DateTime.Today.DayOfWeek;
-        if (datetimejoin != lastTime)
+        if (time != lastTime)
         {
-            lastTime = datetimejoin;
+            lastTime = time;
             MyFunctionCalledTT1 = MyFunctionCalledTT2 = MyFunctionCalledTT3 = MyFunctionCalledTT4 = MyFunctionCalledTT5 = MyFunctionCalledTT6 = MyFunctionCalledTT7 = MyFunctionCalledTT8 = MyFunctionCalledTT9 = MyFunctionCalledTT10 = false;
             e1 = e2 = e3 = e4 = e5 = e6 = e7 = e8 = e9 = e10 = false;
         }
 
         //Thu1
-        if (!MyFunctionCalledTT1 && datetimejoin == TimeJTT1 &&  day == DayOfWeek.Thursday)
+        if (!MyFunctionCalledTT1 && time == TimeJTT1 &&  day == DayOfWeek.Thursday)
         {
             //Call your function
             MyFunctionCalledTT1 = true;
@@ -304,14 +304,14 @@ public class WebsiteOpenerThursday : MonoBehaviour
         // Leaving is checked independently of joining, so the leave call fires at its time even if
         // the join for the same slot never fired, and both fire in the same frame if the join and
         // leave times are equal.
-        if (!e1 && datetimejoin == TimeLTT1 &&  day == DayOfWeek.Thursday)
+        if (!e1 && time == TimeLTT1 &&  day == DayOfWeek.Thursday)
         {
             e1 = true;
             // The leave action is delegated to otherScript; this class does no closing itself.
             otherScript.altq();
         }
         //Thu2
-        if (!MyFunctionCalledTT2 && datetimejoin == TimeJTT2 && day == DayOfWeek.Thursday)
+        if (!MyFunctionCalledTT2 && time == TimeJTT2 && day == DayOfWeek.Thursday)
         {
             //Call your function
             MyFunctionCalledTT2 = true;
@@ -319,7 +319,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT2);
             otherScript.wait();
         }
-        if (!e2 && datetimejoin == TimeLTT2 && day == DayOfWeek.Thursday)
+        if (!e2 && time == TimeLTT2 && day == DayOfWeek.Thursday)
         {
             e2 = true;
             otherScript.altq();
@@ -327,7 +327,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
 
 
         //Thu3
-        if (!MyFunctionCalledTT3 && datetimejoin == TimeJTT3 &&  day == DayOfWeek.Thursday)
+        if (!MyFunctionCalledTT3 && time == TimeJTT3 &&  day == DayOfWeek.Thursday)
         {
             //Call your function
             MyFunctionCalledTT3 = true;
@@ -335,14 +335,14 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT3);
             otherScript.wait();
         }
-        if (!e3 && datetimejoin == TimeLTT3 &&  day == DayOfWeek.Thursday)
+        if (!e3 && time == TimeLTT3 &&  day == DayOfWeek.Thursday)
         {
             e3 = true;
             otherScript.altq();
         }
 
         //Thu4
-        if (!MyFunctionCalledTT4 && datetimejoin == TimeJTT4 &&  day == DayOfWeek.Thursday)
+        if (!MyFunctionCalledTT4 && time == TimeJTT4 &&  day == DayOfWeek.Thursday)
         {
             //Call your function
             MyFunctionCalledTT4 = true;
@@ -350,14 +350,14 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT4);
             otherScript.wait();
         }
-        if (!e4 && datetimejoin == TimeLTT4 &&  day == DayOfWeek.Thursday)
+        if (!e4 && time == TimeLTT4 &&  day == DayOfWeek.Thursday)
         {
             e4 = true;
             otherScript.altq();
         }
 
         //Thu5
-        if (!MyFunctionCalledTT5 && datetimejoin == TimeJTT5 &&  day == DayOfWeek.Thursday)
+        if (!MyFunctionCalledTT5 && time == TimeJTT5 &&  day == DayOfWeek.Thursday)
         {
             //Call your function
             MyFunctionCalledTT5 = true;
@@ -365,13 +365,13 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT5);
             otherScript.wait();
         }
-        if (!e5 && datetimejoin == TimeLTT5 &&  day == DayOfWeek.Thursday)
+        if (!e5 && time == TimeLTT5 &&  day == DayOfWeek.Thursday)
         {
             e5 = true;
             otherScript.altq();
         }
         //Thu6
-        if (!MyFunctionCalledTT6 && datetimejoin == TimeJTT6 &&  day == DayOfWeek.Thursday)
+        if (!MyFunctionCalledTT6 && time == TimeJTT6 &&  day == DayOfWeek.Thursday)
         {
             //Call your function
             MyFunctionCalledTT6 = true;
@@ -379,13 +379,13 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT6);
             otherScript.wait();
         }
-        if (!e6 && datetimejoin == TimeLTT6 &&  day == DayOfWeek.Thursday)
+        if (!e6 && time == TimeLTT6 &&  day == DayOfWeek.Thursday)
         {
             e6 = true;
             otherScript.altq();
         }
         //Thu7
-        if (!MyFunctionCalledTT7 && datetimejoin == TimeJTT7 &&  day == DayOfWeek.Thursday)
+        if (!MyFunctionCalledTT7 && time == TimeJTT7 &&  day == DayOfWeek.Thursday)
         {
             //Call your function
             MyFunctionCalledTT7 = true;
@@ -393,13 +393,13 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT7);
             otherScript.wait();
         }
-        if (!e7 && datetimejoin == TimeLTT7 &&  day == DayOfWeek.Thursday)
+        if (!e7 && time == TimeLTT7 &&  day == DayOfWeek.Thursday)
         {
             e7 = true;
             otherScript.altq();
         }
         //Thu8
-        if (!MyFunctionCalledTT8 && datetimejoin == TimeJTT8 &&  day == DayOfWeek.Thursday)
+        if (!MyFunctionCalledTT8 && time == TimeJTT8 &&  day == DayOfWeek.Thursday)
         {
             //Call your function
             MyFunctionCalledTT8 = true;
@@ -407,13 +407,13 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT8);
             otherScript.wait();
         }
-        if (!e8 && datetimejoin == TimeLTT8 &&  day == DayOfWeek.Thursday)
+        if (!e8 && time == TimeLTT8 &&  day == DayOfWeek.Thursday)
         {
             e8 = true;
             otherScript.altq();
         }
         //Thu9
-        if (!MyFunctionCalledTT9 && datetimejoin == TimeJTT9 &&  day == DayOfWeek.Thursday)
+        if (!MyFunctionCalledTT9 && time == TimeJTT9 &&  day == DayOfWeek.Thursday)
         {
             //Call your function
             MyFunctionCalledTT9 = true;
@@ -421,13 +421,13 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT9);
             otherScript.wait();
         }
-        if (!e9 && datetimejoin == TimeLTT9 &&  day == DayOfWeek.Thursday)
+        if (!e9 && time == TimeLTT9 &&  day == DayOfWeek.Thursday)
         {
             e9 = true;
             otherScript.altq();
         }
         //Thu10
-        if (!MyFunctionCalledTT10 && datetimejoin == TimeJTT10 &&  day == DayOfWeek.Thursday)
+        if (!MyFunctionCalledTT10 && time == TimeJTT10 &&  day == DayOfWeek.Thursday)
         {
             //Call your function
             MyFunctionCalledTT10 = true;
@@ -435,7 +435,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT10);
             otherScript.wait();
         }
-        if (!e10 && datetimejoin == TimeLTT10 &&  day == DayOfWeek.Thursday)
+        if (!e10 && time == TimeLTT10 &&  day == DayOfWeek.Thursday)
         {
             e10 = true;
             otherScript.altq();
