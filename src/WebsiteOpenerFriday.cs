@@ -102,16 +102,16 @@ public class WebsiteOpenerFriday : MonoBehaviour
     /// Per-slot latches for the leave action, kept apart from the join latches so each slot can
     /// join and leave once. Like the join latches, they are reset when the minute changes.
     /// </summary>
-    bool f1 = false;
-    bool f2 = false;
-    bool f3 = false;
-    bool f4 = false;
-    bool f5 = false;
-    bool f6 = false;
-    bool f7 = false;
-    bool f8 = false;
-    bool f9 = false;
-    bool f10 = false;
+    bool LeaveCalledF1 = false;
+    bool LeaveCalledF2 = false;
+    bool LeaveCalledF3 = false;
+    bool LeaveCalledF4 = false;
+    bool LeaveCalledF5 = false;
+    bool LeaveCalledF6 = false;
+    bool LeaveCalledF7 = false;
+    bool LeaveCalledF8 = false;
+    bool LeaveCalledF9 = false;
+    bool LeaveCalledF10 = false;
     /// <summary>
     /// The minute whose latches Update holds; a new minute resets them all.
     /// </summary>
@@ -190,7 +190,7 @@ public class WebsiteOpenerFriday : MonoBehaviour
         {
             lastTime = realTime;
             MyFunctionCalledF1 = MyFunctionCalledF2 = MyFunctionCalledF3 = MyFunctionCalledF4 = MyFunctionCalledF5 = MyFunctionCalledF6 = MyFunctionCalledF7 = MyFunctionCalledF8 = MyFunctionCalledF9 = MyFunctionCalledF10 = false;
-            f1 = f2 = f3 = f4 = f5 = f6 = f7 = f8 = f9 = f10 = false;
+            LeaveCalledF1 = LeaveCalledF2 = LeaveCalledF3 = LeaveCalledF4 = LeaveCalledF5 = LeaveCalledF6 = LeaveCalledF7 = LeaveCalledF8 = LeaveCalledF9 = LeaveCalledF10 = false;
         }
         //F1
         if (!MyFunctionCalledF1 && realTime == TimeJF1 && day == DayOfWeek.Friday)
@@ -209,11 +209,11 @@ public class WebsiteOpenerFriday : MonoBehaviour
         // This check is independent of the join check. If a slot's join and leave times are equal,
         // both fire in the same frame, join first. A leave can also fire for a slot whose join
         // never fired.
-        if (!f1 && realTime == TimeLF1 && day == DayOfWeek.Friday)
+        if (!LeaveCalledF1 && realTime == TimeLF1 && day == DayOfWeek.Friday)
         {
-            f1 = true;
-            // Called at most once per slot and minute through the f1 latch. With several slots
-            // ending in the same minute, it is called once for each of them.
+            LeaveCalledF1 = true;
+            // Called at most once per slot and minute through the LeaveCalledF1 latch. With several
+            // slots ending in the same minute, it is called once for each of them.
             otherScript.altq();
         }
         //F2
@@ -224,9 +224,9 @@ public class WebsiteOpenerFriday : MonoBehaviour
             Application.OpenURL(theLinkF2);
             otherScript.wait();
         }
-        if (!f2 && realTime == TimeLF2 && day == DayOfWeek.Friday)
+        if (!LeaveCalledF2 && realTime == TimeLF2 && day == DayOfWeek.Friday)
         {
-            f2 = true;
+            LeaveCalledF2 = true;
             otherScript.altq();
         }
 		//F3
@@ -237,9 +237,9 @@ public class WebsiteOpenerFriday : MonoBehaviour
             Application.OpenURL(theLinkF3);
             otherScript.wait();
         }
-        if (!f3 && realTime == TimeLF3 && day == DayOfWeek.Friday)
+        if (!LeaveCalledF3 && realTime == TimeLF3 && day == DayOfWeek.Friday)
         {
-            f3 = true;
+            LeaveCalledF3 = true;
             otherScript.altq();
         }
 		//F4
@@ -250,9 +250,9 @@ public class WebsiteOpenerFriday : MonoBehaviour
             Application.OpenURL(theLinkF4);
             otherScript.wait();
         }
-        if (!f4 && realTime == TimeLF4 && day == DayOfWeek.Friday)
+        if (!LeaveCalledF4 && realTime == TimeLF4 && day == DayOfWeek.Friday)
         {
-            f4 = true;
+            LeaveCalledF4 = true;
             otherScript.altq();
         }
         //F5
@@ -263,9 +263,9 @@ public class WebsiteOpenerFriday : MonoBehaviour
             Application.OpenURL(theLinkF5);
             otherScript.wait();
         }
-        if (!f5 && realTime == TimeLF5 && day == DayOfWeek.Friday)
+        if (!LeaveCalledF5 && realTime == TimeLF5 && day == DayOfWeek.Friday)
         {
-            f5 = true;
+            LeaveCalledF5 = true;
             otherScript.altq();
         }
 		//F6
@@ -276,9 +276,9 @@ public class WebsiteOpenerFriday : MonoBehaviour
             Application.OpenURL(theLinkF6);
             otherScript.wait();
         }
-        if (!f6 && realTime == TimeLF6 && day == DayOfWeek.Friday)
+        if (!LeaveCalledF6 && realTime == TimeLF6 && day == DayOfWeek.Friday)
         {
-            f6 = true;
+            LeaveCalledF6 = true;
             otherScript.altq();
         }
 		//F7
@@ -289,9 +289,9 @@ public class WebsiteOpenerFriday : MonoBehaviour
             Application.OpenURL(theLinkF7);
             otherScript.wait();
         }
-        if (!f7 && realTime == TimeLF7 && day == DayOfWeek.Friday)
+        if (!LeaveCalledF7 && realTime == TimeLF7 && day == DayOfWeek.Friday)
         {
-            f7 = true;
+            LeaveCalledF7 = true;
             otherScript.altq();
         }
 		//F8
@@ -302,9 +302,9 @@ public class WebsiteOpenerFriday : MonoBehaviour
             Application.OpenURL(theLinkF8);
             otherScript.wait();
         }
-        if (!f8 && realTime == TimeLF8 && day == DayOfWeek.Friday)
+        if (!LeaveCalledF8 && realTime == TimeLF8 && day == DayOfWeek.Friday)
         {
-            f8 = true;
+            LeaveCalledF8 = true;
             otherScript.altq();
         }
         //F9
@@ -315,9 +315,9 @@ public class WebsiteOpenerFriday : MonoBehaviour
             Application.OpenURL(theLinkF9);
             otherScript.wait();
         }
-        if (!f9 && realTime == TimeLF9 && day == DayOfWeek.Friday)
+        if (!LeaveCalledF9 && realTime == TimeLF9 && day == DayOfWeek.Friday)
         {
-            f9 = true;
+            LeaveCalledF9 = true;
             otherScript.altq();
         }
 		//F10
@@ -328,9 +328,9 @@ public class WebsiteOpenerFriday : MonoBehaviour
             Application.OpenURL(theLinkF10);
             otherScript.wait();
         }
-        if (!f10 && realTime == TimeLF10 && day == DayOfWeek.Friday)
+        if (!LeaveCalledF10 && realTime == TimeLF10 && day == DayOfWeek.Friday)
         {
-            f10 = true;
+            LeaveCalledF10 = true;
             otherScript.altq();
         }
     }

@@ -129,16 +129,16 @@ public class WebsiteOpenerMonday : MonoBehaviour
     /// One leave flag per slot, matching the join flags by number. It is set when leaving has been
     /// triggered for that slot.
     /// </summary>
-    private bool b1 = false;
-    private bool b2 = false;
-    private bool b3 = false;
-    private bool b4 = false;
-    private bool b5 = false;
-    private bool b6 = false;
-    private bool b7 = false;
-    private bool b8 = false;
-    private bool b9 = false;
-    private bool b10 = false;
+    private bool LeaveCalledM1 = false;
+    private bool LeaveCalledM2 = false;
+    private bool LeaveCalledM3 = false;
+    private bool LeaveCalledM4 = false;
+    private bool LeaveCalledM5 = false;
+    private bool LeaveCalledM6 = false;
+    private bool LeaveCalledM7 = false;
+    private bool LeaveCalledM8 = false;
+    private bool LeaveCalledM9 = false;
+    private bool LeaveCalledM10 = false;
     /// <summary>
     /// The minute whose flags Update holds; a new minute clears them all.
     /// </summary>
@@ -217,7 +217,7 @@ public class WebsiteOpenerMonday : MonoBehaviour
         {
             lastTime = time;
             MyFunctionCalledM1 = MyFunctionCalledM2 = MyFunctionCalledM3 = MyFunctionCalledM4 = MyFunctionCalledM5 = MyFunctionCalledM6 = MyFunctionCalledM7 = MyFunctionCalledM8 = MyFunctionCalledM9 = MyFunctionCalledM10 = false;
-            b1 = b2 = b3 = b4 = b5 = b6 = b7 = b8 = b9 = b10 = false;
+            LeaveCalledM1 = LeaveCalledM2 = LeaveCalledM3 = LeaveCalledM4 = LeaveCalledM5 = LeaveCalledM6 = LeaveCalledM7 = LeaveCalledM8 = LeaveCalledM9 = LeaveCalledM10 = false;
         }
         if (!MyFunctionCalledM1 && time == TimeJM1 && today == DayOfWeek.Monday)
         {
@@ -233,9 +233,9 @@ public class WebsiteOpenerMonday : MonoBehaviour
         // The leave check is independent of the join check. If the start and end times are equal,
         // both run in the same frame: the link opens first, then leaving is triggered. An end time
         // with no earlier start still triggers leaving.
-        if (!b1 && time == TimeLM1 && today == DayOfWeek.Monday)
+        if (!LeaveCalledM1 && time == TimeLM1 && today == DayOfWeek.Monday)
         {
-            b1 = true;
+            LeaveCalledM1 = true;
             otherScript.altq();
         }
         // Slots are checked in order from 1 to 10. If several slots share a start minute, all
@@ -247,9 +247,9 @@ public class WebsiteOpenerMonday : MonoBehaviour
             Application.OpenURL(theLinkM2);
             otherScript.wait();
         }
-        if (!b2 && time == TimeLM2 && today == DayOfWeek.Monday)
+        if (!LeaveCalledM2 && time == TimeLM2 && today == DayOfWeek.Monday)
         {
-            b2 = true;
+            LeaveCalledM2 = true;
             otherScript.altq();
         }
         if (!MyFunctionCalledM3 && time == TimeJM3 && today == DayOfWeek.Monday)
@@ -259,9 +259,9 @@ public class WebsiteOpenerMonday : MonoBehaviour
             Application.OpenURL(theLinkM3);
             otherScript.wait();
         }
-        if (!b3 && time == TimeLM3 && today == DayOfWeek.Monday)
+        if (!LeaveCalledM3 && time == TimeLM3 && today == DayOfWeek.Monday)
         {
-            b3 = true;
+            LeaveCalledM3 = true;
             otherScript.altq();
         }
         if (!MyFunctionCalledM4 && time == TimeJM4 && today == DayOfWeek.Monday)
@@ -271,9 +271,9 @@ public class WebsiteOpenerMonday : MonoBehaviour
             Application.OpenURL(theLinkM4);
             otherScript.wait();
         }
-        if (!b4 && time == TimeLM4 && today == DayOfWeek.Monday)
+        if (!LeaveCalledM4 && time == TimeLM4 && today == DayOfWeek.Monday)
         {
-            b4 = true;
+            LeaveCalledM4 = true;
             otherScript.altq();
         }
         if (!MyFunctionCalledM5 && time == TimeJM5 && today == DayOfWeek.Monday)
@@ -283,9 +283,9 @@ public class WebsiteOpenerMonday : MonoBehaviour
             Application.OpenURL(theLinkM5);
             otherScript.wait();
         }
-        if (!b5 && time == TimeLM5 && today == DayOfWeek.Monday)
+        if (!LeaveCalledM5 && time == TimeLM5 && today == DayOfWeek.Monday)
         {
-            b5 = true;
+            LeaveCalledM5 = true;
             otherScript.altq();
         }
         if (!MyFunctionCalledM6 && time == TimeJM6 && today == DayOfWeek.Monday)
@@ -295,9 +295,9 @@ public class WebsiteOpenerMonday : MonoBehaviour
             Application.OpenURL(theLinkM6);
             otherScript.wait();
         }
-        if (!b6 && time == TimeLM6 && today == DayOfWeek.Monday)
+        if (!LeaveCalledM6 && time == TimeLM6 && today == DayOfWeek.Monday)
         {
-            b6 = true;
+            LeaveCalledM6 = true;
             otherScript.altq();
         }
         if (!MyFunctionCalledM7 && time == TimeJM7 && today == DayOfWeek.Monday)
@@ -307,9 +307,9 @@ public class WebsiteOpenerMonday : MonoBehaviour
             Application.OpenURL(theLinkM7);
             otherScript.wait();
         }
-        if (!b7 && time == TimeLM7 && today == DayOfWeek.Monday)
+        if (!LeaveCalledM7 && time == TimeLM7 && today == DayOfWeek.Monday)
         {
-            b7 = true;
+            LeaveCalledM7 = true;
             otherScript.altq();
         }
         if (!MyFunctionCalledM8 && time == TimeJM8 && today == DayOfWeek.Monday)
@@ -319,9 +319,9 @@ public class WebsiteOpenerMonday : MonoBehaviour
             Application.OpenURL(theLinkM8);
             otherScript.wait();
         }
-        if (!b8 && time == TimeLM8 && today == DayOfWeek.Monday)
+        if (!LeaveCalledM8 && time == TimeLM8 && today == DayOfWeek.Monday)
         {
-            b8 = true;
+            LeaveCalledM8 = true;
             otherScript.altq();
         }
         if (!MyFunctionCalledM9 && time == TimeJM9 && today == DayOfWeek.Monday)
@@ -331,9 +331,9 @@ public class WebsiteOpenerMonday : MonoBehaviour
             Application.OpenURL(theLinkM9);
             otherScript.wait();
         }
-        if (!b9 && time == TimeLM9 && today == DayOfWeek.Monday)
+        if (!LeaveCalledM9 && time == TimeLM9 && today == DayOfWeek.Monday)
         {
-            b9 = true;
+            LeaveCalledM9 = true;
             otherScript.altq();
         }
         if (!MyFunctionCalledM10 && time == TimeJM10 && today == DayOfWeek.Monday)
@@ -343,9 +343,9 @@ public class WebsiteOpenerMonday : MonoBehaviour
             Application.OpenURL(theLinkM10);
             otherScript.wait();
         }
-        if (!b10 && time == TimeLM10 && today == DayOfWeek.Monday)
+        if (!LeaveCalledM10 && time == TimeLM10 && today == DayOfWeek.Monday)
         {
-            b10 = true;
+            LeaveCalledM10 = true;
             otherScript.altq();
         }
     }

@@ -119,9 +119,9 @@ public class WebsiteOpenerSaturday : MonoBehaviour
     public GameObject inputFielg3Z10;
     public GameObject textDisplayZ10;
     /// <summary>
-    /// The open flags and the close flags g1–g10 are set to true when their zone fires and cleared
-    /// when the minute changes. Each zone's link opens once and its close call runs once at its
-    /// minute, again on a later Saturday or at a newly saved time.
+    /// The open flags and the close flags LeaveCalledZ1–Z10 are set to true when their zone fires
+    /// and cleared when the minute changes. Each zone's link opens once and its close call runs
+    /// once at its minute, again on a later Saturday or at a newly saved time.
     /// </summary>
     private bool MyFunctionCalledZ1 = false;
     private bool MyFunctionCalledZ2 = false;
@@ -222,7 +222,7 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         {
             lastTime = currentTime;
             MyFunctionCalledZ1 = MyFunctionCalledZ2 = MyFunctionCalledZ3 = MyFunctionCalledZ4 = MyFunctionCalledZ5 = MyFunctionCalledZ6 = MyFunctionCalledZ7 = MyFunctionCalledZ8 = MyFunctionCalledZ9 = MyFunctionCalledZ10 = false;
-            g1 = g2 = g3 = g4 = g5 = g6 = g7 = g8 = g9 = g10 = false;
+            LeaveCalledZ1 = LeaveCalledZ2 = LeaveCalledZ3 = LeaveCalledZ4 = LeaveCalledZ5 = LeaveCalledZ6 = LeaveCalledZ7 = LeaveCalledZ8 = LeaveCalledZ9 = LeaveCalledZ10 = false;
         }
 
         //When it needs to open zone 1.
@@ -237,9 +237,9 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 1.
-        if (!g1 && currentTime == TimeLZ1 && currentDay == DayOfWeek.Saturday)
+        if (!LeaveCalledZ1 && currentTime == TimeLZ1 && currentDay == DayOfWeek.Saturday)
         {
-            g1 = true; //This happens so it only ends once.
+            LeaveCalledZ1 = true; //This happens so it only ends once.
             // Every zone calls the same otherScript.altq() with no zone argument. Which session it
             // ends is therefore decided in Leaver, not here.
             otherScript.altq(); //Ends application 1.
@@ -255,9 +255,9 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 2.
-        if (!g2 && currentTime == TimeLZ2 && currentDay == DayOfWeek.Saturday)
+        if (!LeaveCalledZ2 && currentTime == TimeLZ2 && currentDay == DayOfWeek.Saturday)
         {
-            g2 = true; //This happens so it only ends once.
+            LeaveCalledZ2 = true; //This happens so it only ends once.
             otherScript.altq(); //Ends application 2.
         }
 
@@ -271,9 +271,9 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 3.
-        if (!g3 && currentTime == TimeLZ3 && currentDay == DayOfWeek.Saturday)
+        if (!LeaveCalledZ3 && currentTime == TimeLZ3 && currentDay == DayOfWeek.Saturday)
         {
-            g3 = true;
+            LeaveCalledZ3 = true;
             otherScript.altq();
         }
 
@@ -287,9 +287,9 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 4.
-        if (!g4 && currentTime == TimeLZ4 && currentDay == DayOfWeek.Saturday)
+        if (!LeaveCalledZ4 && currentTime == TimeLZ4 && currentDay == DayOfWeek.Saturday)
         {
-            g4 = true;
+            LeaveCalledZ4 = true;
             otherScript.altq();
         }
 
@@ -303,9 +303,9 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 5.
-        if (!g5 && currentTime == TimeLZ5 && currentDay == DayOfWeek.Saturday)
+        if (!LeaveCalledZ5 && currentTime == TimeLZ5 && currentDay == DayOfWeek.Saturday)
         {
-            g5 = true;
+            LeaveCalledZ5 = true;
             otherScript.altq();
         }
 
@@ -319,9 +319,9 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 6.
-        if (!g6 && currentTime == TimeLZ6 && currentDay == DayOfWeek.Saturday)
+        if (!LeaveCalledZ6 && currentTime == TimeLZ6 && currentDay == DayOfWeek.Saturday)
         {
-            g6 = true;
+            LeaveCalledZ6 = true;
             otherScript.altq();
         }
 
@@ -335,9 +335,9 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 7.
-        if (!g7 && currentTime == TimeLZ7 && currentDay == DayOfWeek.Saturday)
+        if (!LeaveCalledZ7 && currentTime == TimeLZ7 && currentDay == DayOfWeek.Saturday)
         {
-            g7 = true;
+            LeaveCalledZ7 = true;
             otherScript.altq();
         }
 
@@ -351,9 +351,9 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 8.
-        if (!g8 && currentTime == TimeLZ8 && currentDay == DayOfWeek.Saturday)
+        if (!LeaveCalledZ8 && currentTime == TimeLZ8 && currentDay == DayOfWeek.Saturday)
         {
-            g8 = true;
+            LeaveCalledZ8 = true;
             otherScript.altq();
         }
 
@@ -367,9 +367,9 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 9.
-        if (!g9 && currentTime == TimeLZ9 && currentDay == DayOfWeek.Saturday)
+        if (!LeaveCalledZ9 && currentTime == TimeLZ9 && currentDay == DayOfWeek.Saturday)
         {
-            g9 = true;
+            LeaveCalledZ9 = true;
             otherScript.altq();
         }
 
@@ -383,9 +383,9 @@ public class WebsiteOpenerSaturday : MonoBehaviour
         }
 
         //When it needs to close zone 10.
-        if (!g10 && currentTime == TimeLZ10 && currentDay == DayOfWeek.Saturday)
+        if (!LeaveCalledZ10 && currentTime == TimeLZ10 && currentDay == DayOfWeek.Saturday)
         {
-            g10 = true;
+            LeaveCalledZ10 = true;
             otherScript.altq();
         }
     }
@@ -393,16 +393,16 @@ public class WebsiteOpenerSaturday : MonoBehaviour
     /// These are the close counterparts of MyFunctionCalledZ1–Z10, one per zone. They stop
     /// otherScript.altq() from being called on every frame of the matching minute.
     /// </summary>
-    private bool g1 = false;
-    private bool g2 = false;
-    private bool g3 = false;
-    private bool g4 = false;
-    private bool g5 = false;
-    private bool g6 = false;
-    private bool g7 = false;
-    private bool g8 = false;
-    private bool g9 = false;
-    private bool g10 = false;
+    private bool LeaveCalledZ1 = false;
+    private bool LeaveCalledZ2 = false;
+    private bool LeaveCalledZ3 = false;
+    private bool LeaveCalledZ4 = false;
+    private bool LeaveCalledZ5 = false;
+    private bool LeaveCalledZ6 = false;
+    private bool LeaveCalledZ7 = false;
+    private bool LeaveCalledZ8 = false;
+    private bool LeaveCalledZ9 = false;
+    private bool LeaveCalledZ10 = false;
     /// <summary>
     /// The minute whose flags Update holds; a new minute clears them all.
     /// </summary>

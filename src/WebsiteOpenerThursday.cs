@@ -52,7 +52,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
     /// Set once the leave call has been made for slot 1; like the join flags it is cleared when the
     /// minute changes.
     /// </summary>
-    bool e1 = false;
+    bool LeaveCalledTT1 = false;
 
 
     string classnameTT2 = "";
@@ -67,7 +67,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
     public GameObject inputFiele3TT2;
     public GameObject textDisplayTT2;
     
-    bool e2 = false;
+    bool LeaveCalledTT2 = false;
 
 
 
@@ -83,7 +83,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
     public GameObject inputFiele3TT3;
     public GameObject textDisplayTT3;
     
-    bool e3 = false;
+    bool LeaveCalledTT3 = false;
 
 
     string classnameTT4 = "";
@@ -99,7 +99,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
     public GameObject textDisplayTT4;
     
     
-    bool e4 = false;
+    bool LeaveCalledTT4 = false;
 
 
 
@@ -115,7 +115,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
     public GameObject inputFiele3TT5;
     public GameObject textDisplayTT5;
     
-    bool e5 = false;
+    bool LeaveCalledTT5 = false;
 
 
 
@@ -131,7 +131,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
     public GameObject inputFiele3TT6;
     public GameObject textDisplayTT6;
     
-    bool e6 = false;
+    bool LeaveCalledTT6 = false;
 
 
 
@@ -147,7 +147,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
     public GameObject inputFiele3TT7;
     public GameObject textDisplayTT7;
     
-    bool e7 = false;
+    bool LeaveCalledTT7 = false;
 
 
 
@@ -163,7 +163,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
     public GameObject inputFiele3TT8;
     public GameObject textDisplayTT8;
     
-    bool e8 = false;
+    bool LeaveCalledTT8 = false;
 
 
 
@@ -179,7 +179,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
     public GameObject inputFiele3TT9;
     public GameObject textDisplayTT9;
     
-    bool e9 = false;
+    bool LeaveCalledTT9 = false;
 
 
     
@@ -195,7 +195,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
     public GameObject inputFiele3TT10;
     public GameObject textDisplayTT10;
     
-    bool e10 = false;
+    bool LeaveCalledTT10 = false;
 
     /// <summary>
     /// The minute whose flags Update holds; a new minute clears them all.
@@ -282,7 +282,7 @@ public class WebsiteOpenerThursday : MonoBehaviour
         {
             lastTime = time;
             MyFunctionCalledTT1 = MyFunctionCalledTT2 = MyFunctionCalledTT3 = MyFunctionCalledTT4 = MyFunctionCalledTT5 = MyFunctionCalledTT6 = MyFunctionCalledTT7 = MyFunctionCalledTT8 = MyFunctionCalledTT9 = MyFunctionCalledTT10 = false;
-            e1 = e2 = e3 = e4 = e5 = e6 = e7 = e8 = e9 = e10 = false;
+            LeaveCalledTT1 = LeaveCalledTT2 = LeaveCalledTT3 = LeaveCalledTT4 = LeaveCalledTT5 = LeaveCalledTT6 = LeaveCalledTT7 = LeaveCalledTT8 = LeaveCalledTT9 = LeaveCalledTT10 = false;
         }
 
         //Thu1
@@ -304,9 +304,9 @@ public class WebsiteOpenerThursday : MonoBehaviour
         // Leaving is checked independently of joining, so the leave call fires at its time even if
         // the join for the same slot never fired, and both fire in the same frame if the join and
         // leave times are equal.
-        if (!e1 && time == TimeLTT1 &&  day == DayOfWeek.Thursday)
+        if (!LeaveCalledTT1 && time == TimeLTT1 &&  day == DayOfWeek.Thursday)
         {
-            e1 = true;
+            LeaveCalledTT1 = true;
             // The leave action is delegated to otherScript; this class does no closing itself.
             otherScript.altq();
         }
@@ -319,9 +319,9 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT2);
             otherScript.wait();
         }
-        if (!e2 && time == TimeLTT2 && day == DayOfWeek.Thursday)
+        if (!LeaveCalledTT2 && time == TimeLTT2 && day == DayOfWeek.Thursday)
         {
-            e2 = true;
+            LeaveCalledTT2 = true;
             otherScript.altq();
         }
 
@@ -335,9 +335,9 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT3);
             otherScript.wait();
         }
-        if (!e3 && time == TimeLTT3 &&  day == DayOfWeek.Thursday)
+        if (!LeaveCalledTT3 && time == TimeLTT3 &&  day == DayOfWeek.Thursday)
         {
-            e3 = true;
+            LeaveCalledTT3 = true;
             otherScript.altq();
         }
 
@@ -350,9 +350,9 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT4);
             otherScript.wait();
         }
-        if (!e4 && time == TimeLTT4 &&  day == DayOfWeek.Thursday)
+        if (!LeaveCalledTT4 && time == TimeLTT4 &&  day == DayOfWeek.Thursday)
         {
-            e4 = true;
+            LeaveCalledTT4 = true;
             otherScript.altq();
         }
 
@@ -365,9 +365,9 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT5);
             otherScript.wait();
         }
-        if (!e5 && time == TimeLTT5 &&  day == DayOfWeek.Thursday)
+        if (!LeaveCalledTT5 && time == TimeLTT5 &&  day == DayOfWeek.Thursday)
         {
-            e5 = true;
+            LeaveCalledTT5 = true;
             otherScript.altq();
         }
         //Thu6
@@ -379,9 +379,9 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT6);
             otherScript.wait();
         }
-        if (!e6 && time == TimeLTT6 &&  day == DayOfWeek.Thursday)
+        if (!LeaveCalledTT6 && time == TimeLTT6 &&  day == DayOfWeek.Thursday)
         {
-            e6 = true;
+            LeaveCalledTT6 = true;
             otherScript.altq();
         }
         //Thu7
@@ -393,9 +393,9 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT7);
             otherScript.wait();
         }
-        if (!e7 && time == TimeLTT7 &&  day == DayOfWeek.Thursday)
+        if (!LeaveCalledTT7 && time == TimeLTT7 &&  day == DayOfWeek.Thursday)
         {
-            e7 = true;
+            LeaveCalledTT7 = true;
             otherScript.altq();
         }
         //Thu8
@@ -407,9 +407,9 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT8);
             otherScript.wait();
         }
-        if (!e8 && time == TimeLTT8 &&  day == DayOfWeek.Thursday)
+        if (!LeaveCalledTT8 && time == TimeLTT8 &&  day == DayOfWeek.Thursday)
         {
-            e8 = true;
+            LeaveCalledTT8 = true;
             otherScript.altq();
         }
         //Thu9
@@ -421,9 +421,9 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT9);
             otherScript.wait();
         }
-        if (!e9 && time == TimeLTT9 &&  day == DayOfWeek.Thursday)
+        if (!LeaveCalledTT9 && time == TimeLTT9 &&  day == DayOfWeek.Thursday)
         {
-            e9 = true;
+            LeaveCalledTT9 = true;
             otherScript.altq();
         }
         //Thu10
@@ -435,9 +435,9 @@ public class WebsiteOpenerThursday : MonoBehaviour
             Application.OpenURL(theLinkTT10);
             otherScript.wait();
         }
-        if (!e10 && time == TimeLTT10 &&  day == DayOfWeek.Thursday)
+        if (!LeaveCalledTT10 && time == TimeLTT10 &&  day == DayOfWeek.Thursday)
         {
-            e10 = true;
+            LeaveCalledTT10 = true;
             otherScript.altq();
         }
     }

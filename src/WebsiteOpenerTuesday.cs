@@ -48,7 +48,7 @@ public class WebsiteOpenerTuesday : MonoBehaviour
     /// <summary>
     /// Marks the leave as done. Update clears it when the minute changes.
     /// </summary>
-    private bool c1 = false;
+    private bool LeaveCalledT1 = false;
 
     private string classnameT2 = "";
     private string theLinkT2 = Uri.EscapeDataString("");
@@ -61,7 +61,7 @@ public class WebsiteOpenerTuesday : MonoBehaviour
     public GameObject inputField3T2;
     public GameObject textDisplayT2;
     private bool MyFunctionCalledT2 = false;
-    private bool c2 = false;
+    private bool LeaveCalledT2 = false;
 
     private string classnameT3 = "";
     private string theLinkT3 = Uri.EscapeDataString("");
@@ -74,7 +74,7 @@ public class WebsiteOpenerTuesday : MonoBehaviour
     public GameObject inputField3T3;
     public GameObject textDisplayT3;
     private bool MyFunctionCalledT3 = false;
-    private bool c3 = false;
+    private bool LeaveCalledT3 = false;
 
     private string classnameT4 = "";
     private string theLinkT4 = Uri.EscapeDataString("");
@@ -87,7 +87,7 @@ public class WebsiteOpenerTuesday : MonoBehaviour
     public GameObject inputField3T4;
     public GameObject textDisplayT4;
     private bool MyFunctionCalledT4 = false;
-    private bool c4 = false;
+    private bool LeaveCalledT4 = false;
 
     private string classnameT5 = "";
     private string theLinkT5 = Uri.EscapeDataString("");
@@ -100,7 +100,7 @@ public class WebsiteOpenerTuesday : MonoBehaviour
     public GameObject inputField3T5;
     public GameObject textDisplayT5;
     private bool MyFunctionCalledT5 = false;
-    private bool c5 = false;
+    private bool LeaveCalledT5 = false;
 
     private string classnameT6 = "";
     private string theLinkT6 = Uri.EscapeDataString("");
@@ -113,7 +113,7 @@ public class WebsiteOpenerTuesday : MonoBehaviour
     public GameObject inputField3T6;
     public GameObject textDisplayT6;
     private bool MyFunctionCalledT6 = false;
-    private bool c6 = false;
+    private bool LeaveCalledT6 = false;
 
     private string classnameT7 = "";
     private string theLinkT7 = Uri.EscapeDataString("");
@@ -126,7 +126,7 @@ public class WebsiteOpenerTuesday : MonoBehaviour
     public GameObject inputField3T7;
     public GameObject textDisplayT7;
     private bool MyFunctionCalledT7 = false;
-    private bool c7 = false;
+    private bool LeaveCalledT7 = false;
 
     private string classnameT8 = "";
     private string theLinkT8 = Uri.EscapeDataString("");
@@ -139,7 +139,7 @@ public class WebsiteOpenerTuesday : MonoBehaviour
     public GameObject inputField3T8;
     public GameObject textDisplayT8;
     private bool MyFunctionCalledT8 = false;
-    private bool c8 = false;
+    private bool LeaveCalledT8 = false;
 
     private string classnameT9 = "";
     private string theLinkT9 = Uri.EscapeDataString("");
@@ -152,7 +152,7 @@ public class WebsiteOpenerTuesday : MonoBehaviour
     public GameObject inputField3T9;
     public GameObject textDisplayT9;
     private bool MyFunctionCalledT9 = false;
-    private bool c9 = false;
+    private bool LeaveCalledT9 = false;
 
     private string classnameT10 = "";
     private string theLinkT10 = Uri.EscapeDataString("");
@@ -165,7 +165,7 @@ public class WebsiteOpenerTuesday : MonoBehaviour
     public GameObject inputField3T10;
     public GameObject textDisplayT10;
     private bool MyFunctionCalledT10 = false;
-    private bool c10 = false;
+    private bool LeaveCalledT10 = false;
     /// <summary>
     /// The minute whose flags Update holds; a new minute clears them all.
     /// </summary>
@@ -252,7 +252,7 @@ public class WebsiteOpenerTuesday : MonoBehaviour
         {
             lastTime = timeNow;
             MyFunctionCalledT1 = MyFunctionCalledT2 = MyFunctionCalledT3 = MyFunctionCalledT4 = MyFunctionCalledT5 = MyFunctionCalledT6 = MyFunctionCalledT7 = MyFunctionCalledT8 = MyFunctionCalledT9 = MyFunctionCalledT10 = false;
-            c1 = c2 = c3 = c4 = c5 = c6 = c7 = c8 = c9 = c10 = false;
+            LeaveCalledT1 = LeaveCalledT2 = LeaveCalledT3 = LeaveCalledT4 = LeaveCalledT5 = LeaveCalledT6 = LeaveCalledT7 = LeaveCalledT8 = LeaveCalledT9 = LeaveCalledT10 = false;
         }
 
         // The join time must exactly match the current time string. With an invariant-style
@@ -273,10 +273,10 @@ public class WebsiteOpenerTuesday : MonoBehaviour
             }
         // The leave check uses its own flag, independent of the join flag. Leave fires even if the
         // join never happened, for example after a restart during the class.
-        if (!c1 && timeNow == TimeLT1 && weekDay == DayOfWeek.Tuesday)
+        if (!LeaveCalledT1 && timeNow == TimeLT1 && weekDay == DayOfWeek.Tuesday)
             {
                 // Set bool so method is only called once
-                c1 = true;
+                LeaveCalledT1 = true;
 
                 // Call method here
                 otherScript.altq();
@@ -294,10 +294,10 @@ public class WebsiteOpenerTuesday : MonoBehaviour
                 Application.OpenURL(theLinkT2);
                 otherScript.wait(); 
             }
-        if (!c2 && timeNow == TimeLT2 && weekDay == DayOfWeek.Tuesday)
+        if (!LeaveCalledT2 && timeNow == TimeLT2 && weekDay == DayOfWeek.Tuesday)
             {
                 // Set bool so method is only called once
-                c2 = true;
+                LeaveCalledT2 = true;
 
                 // Call method here
                 otherScript.altq();
@@ -313,10 +313,10 @@ public class WebsiteOpenerTuesday : MonoBehaviour
                 Application.OpenURL(theLinkT3);
                 otherScript.wait(); 
             }
-        if (!c3 && timeNow == TimeLT3 && weekDay == DayOfWeek.Tuesday)
+        if (!LeaveCalledT3 && timeNow == TimeLT3 && weekDay == DayOfWeek.Tuesday)
             {
                 // Set bool so method is only called once
-                c3 = true;
+                LeaveCalledT3 = true;
 
                 // Call method here
                 otherScript.altq();
@@ -332,10 +332,10 @@ public class WebsiteOpenerTuesday : MonoBehaviour
                 Application.OpenURL(theLinkT4);
                 otherScript.wait(); 
             }
-        if (!c4 && timeNow == TimeLT4 && weekDay == DayOfWeek.Tuesday)
+        if (!LeaveCalledT4 && timeNow == TimeLT4 && weekDay == DayOfWeek.Tuesday)
             {
                 // Set bool so method is only called once
-                c4 = true;
+                LeaveCalledT4 = true;
 
                 // Call method here
                 otherScript.altq();
@@ -351,10 +351,10 @@ public class WebsiteOpenerTuesday : MonoBehaviour
                 Application.OpenURL(theLinkT5);
                 otherScript.wait(); 
             }
-        if (!c5 && timeNow == TimeLT5 && weekDay == DayOfWeek.Tuesday)
+        if (!LeaveCalledT5 && timeNow == TimeLT5 && weekDay == DayOfWeek.Tuesday)
             {
                 // Set bool so method is only called once
-                c5 = true;
+                LeaveCalledT5 = true;
 
                 // Call method here
                 otherScript.altq();
@@ -370,10 +370,10 @@ public class WebsiteOpenerTuesday : MonoBehaviour
                 Application.OpenURL(theLinkT6);
                 otherScript.wait(); 
             }
-        if (!c6 && timeNow == TimeLT6 && weekDay == DayOfWeek.Tuesday)
+        if (!LeaveCalledT6 && timeNow == TimeLT6 && weekDay == DayOfWeek.Tuesday)
             {
                 // Set bool so method is only called once
-                c6 = true;
+                LeaveCalledT6 = true;
 
                 // Call method here
                 otherScript.altq();
@@ -389,10 +389,10 @@ public class WebsiteOpenerTuesday : MonoBehaviour
                 Application.OpenURL(theLinkT7);
                 otherScript.wait(); 
             }
-        if (!c7 && timeNow == TimeLT7 && weekDay == DayOfWeek.Tuesday)
+        if (!LeaveCalledT7 && timeNow == TimeLT7 && weekDay == DayOfWeek.Tuesday)
             {
                 // Set bool so method is only called once
-                c7 = true;
+                LeaveCalledT7 = true;
 
                 // Call method here
                 otherScript.altq();
@@ -408,10 +408,10 @@ public class WebsiteOpenerTuesday : MonoBehaviour
                 Application.OpenURL(theLinkT8);
                 otherScript.wait(); 
             }
-        if (!c8 && timeNow == TimeLT8 && weekDay == DayOfWeek.Tuesday)
+        if (!LeaveCalledT8 && timeNow == TimeLT8 && weekDay == DayOfWeek.Tuesday)
             {
                 // Set bool so method is only called once
-                c8 = true;
+                LeaveCalledT8 = true;
 
                 // Call method here
                 otherScript.altq();
@@ -427,10 +427,10 @@ public class WebsiteOpenerTuesday : MonoBehaviour
                 Application.OpenURL(theLinkT9);
                 otherScript.wait(); 
             }
-        if (!c9 && timeNow == TimeLT9 && weekDay == DayOfWeek.Tuesday)
+        if (!LeaveCalledT9 && timeNow == TimeLT9 && weekDay == DayOfWeek.Tuesday)
             {
                 // Set bool so method is only called once
-                c9 = true;
+                LeaveCalledT9 = true;
 
                 // Call method here
                 otherScript.altq();
@@ -446,10 +446,10 @@ public class WebsiteOpenerTuesday : MonoBehaviour
                 Application.OpenURL(theLinkT10);
                 otherScript.wait(); 
             }
-        if (!c10 && timeNow == TimeLT10 && weekDay == DayOfWeek.Tuesday)
+        if (!LeaveCalledT10 && timeNow == TimeLT10 && weekDay == DayOfWeek.Tuesday)
             {
                 // Set bool so method is only called once
-                c10 = true;
+                LeaveCalledT10 = true;
 
                 // Call method here
                 otherScript.altq();
